@@ -21,8 +21,8 @@ public partial class MainPage : ContentPage
         var limit = Preferences.Get("ServerLimit", 5);
 
         EditionLabel.Text = $"Edition: {edition}";
-        // A limit of 999999 or more is shown as unlimited. OnSettingsClicked and LicensePage use the
-        // same threshold, so change them together.
+        // A limit of 999999 or more is shown as unlimited. OnSettingsClicked and LicensePage use
+        // the same threshold, so change them together.
         ServerLimitLabel.Text = limit >= 999999 ? "Servers: Unlimited" : $"Servers: {limit}";
     }
 
